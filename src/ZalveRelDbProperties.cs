@@ -1,6 +1,3 @@
-using Volo.Abp.Data;
-using Volo.Abp.MultiTenancy;
-
 namespace Zalvotia.Ics.ZalveRel;
 
 public static class ZalveRelDbProperties

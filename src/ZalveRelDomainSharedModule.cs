@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.ZalveRel;
+
+public class ZalveRelDomainSharedModule : AbpModule
+{
+}
