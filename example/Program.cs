@@ -1,6 +1,10 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
 using Volo.Abp.Modularity;
 using Zalvotia.Ics.ZalveRel;
+using Zalvotia.Ics.ZalveRel.EntityFrameworkCore;
 
 using var application = await AbpApplicationFactory.CreateAsync<ZalveRelExampleModule>(options =>
     options.Configuration.BasePath = AppContext.BaseDirectory);
@@ -8,9 +12,21 @@ await application.InitializeAsync();
 
 Console.WriteLine("Modules: " + string.Join(", ", application.Modules.Select(m => m.Type.Name)));
 
+using (var scope = application.ServiceProvider.CreateScope())
+{
+    var dbContext = scope.ServiceProvider.GetRequiredService<ZalveRelDbContext>();
+    dbContext.Database.EnsureCreated();
+    Console.WriteLine("Database: " + dbContext.Database.GetDbConnection().DataSource);
+}
+
 await application.ShutdownAsync();
 
 [DependsOn(typeof(ZalveRelDomainModule))]
 public class ZalveRelExampleModule : AbpModule
 {
+    public override void ConfigureServices(ServiceConfigurationContext context)
+    {
+        var connectionString = context.Services.GetConfiguration().GetConnectionString(ZalveRelDbProperties.ConnectionStringName);
+        context.Services.AddDbContext<ZalveRelDbContext>(options => options.UseSqlite(connectionString));
+    }
 }
