@@ -9,9 +9,9 @@ namespace Zalvotia.Ics.ZalveRel.Datas;
 /// </summary>
 public class PHCSteamingData : FullAuditedEntity<Guid>
 {
-    [MaxLength(64)]
+    [MaxLength(ZalveRelDbProperties.MaxLenght_Code)]
     public string TubeCode { get; set; }
-    [MaxLength(64)]
+    [MaxLength(ZalveRelDbProperties.MaxLenght_Code)]
     public string PoolCode { get; set; }
     [MaxLength(64)]
     public string Operater { get; set; }

@@ -11,7 +11,7 @@ public class PHCStretchClient : FullAuditedEntity<Guid>
     /// Code is nullable, so a client without one cannot be found through the repository's lookup by
     /// code.
     /// </summary>
-    [MaxLength(64)]
+    [MaxLength(ZalveRelDbProperties.MaxLenght_Code)]
     public string? Code { get; set; }
     public string? Remark { get; set; }
 

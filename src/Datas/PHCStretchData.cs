@@ -10,9 +10,9 @@ namespace Zalvotia.Ics.ZalveRel.Datas;
 public class PHCStretchData : FullAuditedEntity<Guid>
 {
     public Guid ClientId { get; set; }
-    [MaxLength(64)]
+    [MaxLength(ZalveRelDbProperties.MaxLenght_Code)]
     public string TubeCode { get; set; }
-    [MaxLength(256)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Name)]
     public string? ProjectName { get; set; }
     public float ActualTension { get; set; }
     public float DesignTension { get; set; }

@@ -15,14 +15,14 @@ public class PHCOrder : Entity<long>
     /// Names are stored beside the ids, so renaming a project elsewhere leaves these values as they
     /// were.
     /// </summary>
-    [MaxLength(256)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Name)]
     public string ProjectName { get; set; }
-    [MaxLength(256)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Name)]
     public string UnitProjectName { get; set; }
-    [MaxLength(256)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Name)]
     public string PartProjectName { get; set; }
 
-    [MaxLength(64)]
+    [MaxLength(ZalveRelDbProperties.MaxLenght_Code)]
     public string Code { get; set; }
     public DateTime Date { get; set; }
 

@@ -28,7 +28,7 @@ public class PHCOrderDetail : Entity<long>
     /// Number is not range-checked, so zero or negative counts are accepted.
     /// </summary>
     public int Number { get; set; }
-    [MaxLength(1024)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Text)]
     public string Memo { get; set; }
 
     protected PHCOrderDetail()

@@ -12,16 +12,16 @@ public class PHCPile : Entity<long>
     public Guid ProjectId { get; set; }
     public Guid UnitProjectId { get; set; }
     public Guid PartProjectId { get; set; }
-    [MaxLength(256)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Name)]
     public string ProjectName { get; set; }
-    [MaxLength(256)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Name)]
     public string UnitProjectName { get; set; }
-    [MaxLength(256)]
+    [MaxLength(ZalveRelDbProperties.MaxLength_Name)]
     public string PartProjectName { get; set; }
 
     public long OrderId { get; set; }
 
-    [MaxLength(64)]
+    [MaxLength(ZalveRelDbProperties.MaxLenght_Code)]
     public string PileCode { get; set; }
 
     /// <summary>
